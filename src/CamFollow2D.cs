@@ -4,6 +4,7 @@ using UnityEngine;
 public partial class CamFollow2D : MonoBehaviour {
 	
 	public float dampTime = 0.3f;
+	private Transform target;
    	private Vector3 velocity = Vector3.zero;
  
 	public override void Start () {
