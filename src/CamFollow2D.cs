@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class CamFollow2D : MonoBehaviour {
+public class CamFollow2D : MonoBehaviour {
 	
 	public float dampTime = 0.3f;
 	private Transform target;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class bord : MonoBehaviour {
+public class bord : MonoBehaviour {
 	public int type;
 	private Camera cam;
 	
